@@ -89,6 +89,14 @@ namespace ecraninternet
             ((Control)W).Select();
         }
 
+        private void l(object s, _WMPOCXEvents_PlayStateChangeEvent e)
+        {
+            // Playing starts the timer and takes the duration as the seek range; p's text follows the
+            // state only in the sizable frame.
+            if (e.newState == 3) { ti.Start(); ta.PerformClick(); }
+            if (FormBorderStyle == FormBorderStyle.Sizable) { this.p.Text = e.newState == 3 ? "PAUSE" : "PLAY"; }
+        }
+
         private void O_(object s, MouseEventArgs e)
         {    
             ((Control)W).Select();
@@ -168,6 +176,13 @@ namespace ecraninternet
                 if (FormBorderStyle == FormBorderStyle.FixedToolWindow) { F1.ReleaseCapture(); F1.SendMessage(this.Handle, 0xA1, 0x2, 0); } }
         }
 
+        private void t_(object s, EventArgs e)
+        {
+            // Also fires while a new page has no player yet; the try covers W throwing then, as in ta_.
+            ta.PerformClick();
+            try { bool o = W.URL != ""; this.p.Enabled = o; tr.Enabled = o; nu.Enabled = o; nu2.Enabled = o; if (FormBorderStyle == FormBorderStyle.Sizable) { this.p.Text = W.playState == WMPPlayState.wmppsPlaying ? "PAUSE" : "PLAY"; } } catch {}
+        }
+
         private void Wi_(object s, EventArgs e)
         {
             try {Process.Start("Launcher.exe");}catch{MessageBox.Show("Launcher.exe is missing.");}
@@ -183,6 +198,16 @@ namespace ecraninternet
         private void FV_(object s, EventArgs e)
         {
             try{W.fullScreen = true;}catch {}
+        }
+
+        private void SI_(object s, EventArgs e)
+        {
+            FormBorderStyle = FormBorderStyle.FixedToolWindow; this.p.Text = ""; this.p.BackgroundImage = new Bitmap(Resources.f); SIX.Show();
+        }
+
+        private void SIX_(object s, MouseEventArgs e)
+        {
+            FormBorderStyle = FormBorderStyle.Sizable; this.p.Text = W.playState == WMPPlayState.wmppsPlaying ? "PAUSE" : "PLAY"; this.p.BackgroundImage = null; SIX.Hide(); Aero.PerformClick();
         }
 
         private void Z(object s, EventArgs e)
@@ -221,6 +246,11 @@ namespace ecraninternet
             ((IWMPControls)W.Ctlcontrols).currentPosition = tr.Value + 50;((Control)W).Select();
         }
 
+        private void p_(object s, MouseEventArgs e)
+        {
+            if (W.playState == WMPPlayState.wmppsPlaying) { ((IWMPControls)W.Ctlcontrols).pause(); } else { ((IWMPControls)W.Ctlcontrols).play(); } ((Control)W).Select();
+        }
+
         private void up_(object s, MouseEventArgs e)
         {
             // The icon band follows volume: above 66, 34 to 66, 1 to 33, and 0.
@@ -250,6 +280,12 @@ namespace ecraninternet
         private void tr_D(object s, MouseEventArgs e)
         {
             ti.Enabled = false;
+        }
+
+        private void ti_(object s, EventArgs e)
+        {
+            // The timer runs on after a switch to a tab with no file; the try covers that, as in ta_.
+            try { tr.Value = (int)((IWMPControls)W.Ctlcontrols).currentPosition; nu.Text = ((IWMPControls)W.Ctlcontrols).currentPositionString; nu2.Text = ((IWMPMedia)W.currentMedia).durationString; } catch {}
         }
 
         private void nu_(object s, MouseEventArgs e)
@@ -329,15 +365,15 @@ namespace ecraninternet
         }
 
         /// <summary>
-        /// Both indexes are read before either write, so the second assignment still targets the
-        /// first page's old slot.
+        /// Both indexes are read before either move, so each page is inserted at the other's old
+        /// slot.
         /// </summary>
         private void Swap(TabPage tp1, TabPage tp2)
         {
             int index1 = this.t.TabPages.IndexOf(tp1);
             int index2 = this.t.TabPages.IndexOf(tp2);
-            this.t.TabPages[index1] = tp2;
-            this.t.TabPages[index2] = tp1;
+            this.t.TabPages.Remove(tp2); this.t.TabPages.Insert(index1, tp2);
+            this.t.TabPages.Remove(tp1); this.t.TabPages.Insert(index2, tp1);
         }
     }
 }

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace WMPLib
 {
-    public enum WMPPlayState { wmppsUndefined, wmppsStopped, wmppsPaused, wmppsPlaying }
+    public enum WMPPlayState { wmppsPaused = 2, wmppsPlaying }
     public interface IWMPSettings { bool mute { get; set; } int volume { get; set; } }
     public interface IWMPMedia { double duration { get; } string durationString { get; } }
     public interface IWMPControls { IWMPMedia currentItem { get; } double currentPosition { get; set; } string currentPositionString { get; } void play(); void pause(); }

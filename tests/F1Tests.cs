@@ -184,7 +184,7 @@ namespace ecraninternet.Tests
                 var m = Answer("OK"); Click("Wi"); Assert.NotNull(m.Tag);
                 Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
                 m = Answer("OK"); Click("Wi"); Wait(3); m.Stop(); Assert.Null(m.Tag);
-                var l = Directory.GetDirectories("/proc").Where(d => File.Exists(d + "/cmdline") && File.ReadAllText(d + "/cmdline").Contains("Launcher.exe")).ToList();
+                var l = Directory.GetDirectories("/proc").Where(d => { try { return File.ReadAllText(d + "/cmdline").Contains("Launcher.exe"); } catch { return false; } }).ToList();
                 Assert.Single(l);
                 System.Diagnostics.Process.GetProcessById(int.Parse(Path.GetFileName(l[0]))).Kill();
             } finally { Environment.CurrentDirectory = cd; }

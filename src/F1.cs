@@ -27,13 +27,13 @@ namespace ecraninternet
         public class DWM {[DllImport("dwmapi.dll", PreserveSig = false)] public static extern void DwmExtendFrameIntoClientArea(IntPtr h, ref MARGINS M);[DllImport("dwmapi.dll", PreserveSig = false)] public static extern bool DwmIsCompositionEnabled();[DllImport("UxTheme.dll")] public static extern int SetWindowThemeAttribute(IntPtr h, WindowThemeAttributeType w, ref WTA_OPTIONS a, uint s);
             public enum WindowThemeAttributeType {WTA_NONCLIENT = 1 }
             public static uint WTNCA_NODRAWCAPTION = 0x1, WTNCA_NODRAWICON = 0x2, WTNCA_NOSYSMENU = 0x4, WTNCA_NOMIRRORHELP = 0x8;
-            public struct MARGINS {public int L, T, B;}
+            public struct MARGINS {public int L, R, T, B;}
             public struct WTA_OPTIONS {public uint F, M;}}
         /// <summary>
-        /// This single-field MARGINS is passed by the Aero handler instead of DWM.MARGINS, so only
-        /// the first int the native call reads is set.
+        /// The Aero handler passes this MARGINS instead of DWM.MARGINS; both hold the four ints the
+        /// native call reads, left, right, top and bottom, and the handler sets only the top.
         /// </summary>
-        public struct MARGINS {public int T;}
+        public struct MARGINS {public int L, R, T, B;}
         public const int WM_NCLBUTTONDOWN = 0xA1, HT_CAPTION = 0x2;
         public DWM.MARGINS M;int i = 1;
         /// <summary>
@@ -74,7 +74,7 @@ namespace ecraninternet
         {        
             // Inside the DpiX == 144 branch the inner DpiX > 144 test is never true, so 144 always
             // gets 1470x945.
-            Graphics g = this.CreateGraphics(); if (g.DpiX < 120) {Size = new Size(984, 634);MinimumSize = new Size(664, 454);} else if (g.DpiX >= 120 && g.DpiX < 144) {Size = new Size(1226, 788);MinimumSize = new Size(826, 563);} else if (g.DpiX == 144) {if (g.DpiX > 144) {Size = new Size(1954, 1251);MinimumSize = new Size(1314, 891);} else {Size = new Size(1470, 945);MinimumSize = new Size(990, 675);}} else {Size = new Size(1954, 1251);MinimumSize = new Size(1314, 891);}
+            Graphics g = this.CreateGraphics(); if (g.DpiX < 120) {Size = new Size(984, 634);MinimumSize = new Size(664, 454);} else if (g.DpiX >= 120 && g.DpiX < 144) {Size = new Size(1226, 788);MinimumSize = new Size(826, 563);} else if (g.DpiX == 144) {if (g.DpiX > 144) {Size = new Size(1954, 1251);MinimumSize = new Size(1314, 891);} else {Size = new Size(1470, 945);MinimumSize = new Size(990, 675);}} else {Size = new Size(1954, 1251);MinimumSize = new Size(1314, 891);} g.Dispose();
             AxWindowsMediaPlayer a = new AxWindowsMediaPlayer();
             // i counts tabs plus one, so i - 1 is the index of the page just added; it must stay
             // in step with E, which decrements it.
@@ -151,7 +151,7 @@ namespace ecraninternet
             // duration and position are seconds truncated to int; with no current item the
             // exception leaves the bar unchanged.
             try { tr.Maximum = (int)((IWMPControls)W.Ctlcontrols).currentItem.duration; tr.Value = (int)((IWMPControls)W.Ctlcontrols).currentPosition; } catch {}
-            Graphics g = this.CreateGraphics(); if (g.DpiX < 120) { t.ItemSize = new Size(245, 22); } else if (g.DpiX >= 120 && g.DpiX < 144) { t.ItemSize = new Size(329, 28); } else if (g.DpiX == 144) { if (g.DpiX > 144) { t.ItemSize = new Size(494, 44); } else { t.ItemSize = new Size(368, 33); } }else { t.ItemSize = new Size(494, 44); }
+            Graphics g = this.CreateGraphics(); if (g.DpiX < 120) { t.ItemSize = new Size(245, 22); } else if (g.DpiX >= 120 && g.DpiX < 144) { t.ItemSize = new Size(329, 28); } else if (g.DpiX == 144) { if (g.DpiX > 144) { t.ItemSize = new Size(494, 44); } else { t.ItemSize = new Size(368, 33); } }else { t.ItemSize = new Size(494, 44); } g.Dispose();
         }
              
         private void Aero_(object s, EventArgs e)
@@ -226,6 +226,7 @@ namespace ecraninternet
         {
             // Closing with more than one tab asks first; a No answer cancels the close.
             if(t.TabPages.Count > 1 && Cl() == false){e.Cancel = true;}
+            base.OnFormClosing(e);
         }
 
         public static bool Cl()
@@ -319,12 +320,11 @@ namespace ecraninternet
 
             TabPage hover = Hover();
 
-            if (hover != null && !dragRect.Contains(e.X, e.Y))
+            if (hover != null && !dragRect.Contains(e.X, e.Y)) {
                 t.DoDragDrop(hover, DragDropEffects.All);
-
-            // Reset after every move so a later move without a new press compares against the
-            // origin.
-            DragStartPosition = Point.Empty;
+                // Reset once a drag has run, so a later move without a new press compares against
+                // the origin.
+                DragStartPosition = Point.Empty; }
         }
 
         private void t_Drag(object s, DragEventArgs e)

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using AxWMPLib;
 using WMPLib;
@@ -63,6 +64,9 @@ namespace ecraninternet.Tests
             Assert.Equal("New Tab", T.TabPages[0].Text);
             Assert.IsType<AxWindowsMediaPlayer>(T.TabPages[0].Controls[0]);
             Assert.False(G<Button>("w").Visible);
+            // OnLoad and Aero hand these to the frame call, which reads four ints: left, right, top, bottom.
+            Assert.Equal(16, Marshal.SizeOf(typeof(F1.DWM.MARGINS))); Assert.Equal(16, Marshal.SizeOf(typeof(F1.MARGINS)));
+            Assert.Equal(8, (int)Marshal.OffsetOf(typeof(F1.MARGINS), "T"));
         }
 
         [Fact]

@@ -93,8 +93,8 @@ namespace ecraninternet
         {
             // Playing starts the timer and takes the duration as the seek range; p's text follows the
             // state only in the sizable frame.
-            if (e.newState == 3) { ti.Start(); ta.PerformClick(); }
-            if (FormBorderStyle == FormBorderStyle.Sizable) { this.p.Text = e.newState == 3 ? "PAUSE" : "PLAY"; }
+            if (e.newState == (int)WMPPlayState.wmppsPlaying) { ti.Start(); ta.PerformClick(); }
+            if (FormBorderStyle == FormBorderStyle.Sizable) { this.p.Text = e.newState == (int)WMPPlayState.wmppsPlaying ? "PAUSE" : "PLAY"; }
         }
 
         private void O_(object s, MouseEventArgs e)
@@ -163,8 +163,8 @@ namespace ecraninternet
 
         private void p2_(object s, MouseEventArgs e)
         {
-            if (FormBorderStyle == FormBorderStyle.Sizable) { F1.ReleaseCapture(); F1.SendMessage(this.Handle, 0xA1, 0x2, 0); }
-            if (FormBorderStyle == FormBorderStyle.FixedToolWindow) { F1.ReleaseCapture(); F1.SendMessage(this.Handle, 0xA1, 0x2, 0); }
+            if (FormBorderStyle == FormBorderStyle.Sizable) { F1.ReleaseCapture(); F1.SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0); }
+            if (FormBorderStyle == FormBorderStyle.FixedToolWindow) { F1.ReleaseCapture(); F1.SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0); }
          }
 
         private void t_(object s, MouseEventArgs e)
@@ -172,8 +172,8 @@ namespace ecraninternet
             // With several tabs a press starts a possible tab drag; with one tab the strip drags
             // the window instead.
             if (t.TabPages.Count > 1) { DragStartPosition = new Point(e.X, e.Y);}
-            else { if (FormBorderStyle == FormBorderStyle.Sizable) { F1.ReleaseCapture(); F1.SendMessage(this.Handle, 0xA1, 0x2, 0); };
-                if (FormBorderStyle == FormBorderStyle.FixedToolWindow) { F1.ReleaseCapture(); F1.SendMessage(this.Handle, 0xA1, 0x2, 0); } }
+            else { if (FormBorderStyle == FormBorderStyle.Sizable) { F1.ReleaseCapture(); F1.SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0); };
+                if (FormBorderStyle == FormBorderStyle.FixedToolWindow) { F1.ReleaseCapture(); F1.SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0); } }
         }
 
         private void t_(object s, EventArgs e)

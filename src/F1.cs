@@ -78,7 +78,7 @@ namespace ecraninternet
             AxWindowsMediaPlayer a = new AxWindowsMediaPlayer();
             // i counts tabs plus one, so i - 1 is the index of the page just added; it must stay
             // in step with E, which decrements it.
-            t.TabPages.Add("New Tab");t.SelectTab(i - 1);t.SelectedTab.BackColor = Color.White; ((Control)a).Dock = DockStyle.Fill;
+            t.TabPages.Add("New Tab");t.SelectTab(i - 1);t.SelectedTab.BackColor = Color.White; a.Dock = DockStyle.Fill;
             a.PlayStateChange += l;
             // ta refreshes mute, seek range and tab width; Aero applies the glass frame before
             // maximising.
@@ -86,7 +86,7 @@ namespace ecraninternet
             // RotateFlip changes the shared resource bitmap in place, so each of these arrow
             // images is rotated once per Load.
             W.stretchToFit = true; W.uiMode = "none"; b.BackgroundImage.RotateFlip(RotateFlipType.Rotate180FlipNone); b10.BackgroundImage.RotateFlip(RotateFlipType.Rotate90FlipNone); SIX.BackgroundImage.RotateFlip(RotateFlipType.Rotate270FlipNone);
-            ((Control)W).Select();
+            W.Select();
         }
 
         private void l(object s, _WMPOCXEvents_PlayStateChangeEvent e)
@@ -99,7 +99,7 @@ namespace ecraninternet
 
         private void O_(object s, MouseEventArgs e)
         {    
-            ((Control)W).Select();
+            W.Select();
             OpenFileDialog a = new OpenFileDialog();
             // Seek, time and play controls stay disabled until a file has been chosen in this tab.
             if (a.ShowDialog() == DialogResult.OK) { W.URL = a.FileName; t.SelectedTab.Text = a.SafeFileName; ta.PerformClick(); this.p.Enabled = true; tr.Enabled = true; nu.Enabled = true; nu2.Enabled = true; }
@@ -116,7 +116,7 @@ namespace ecraninternet
         /// </summary>
         private void E(object s, MouseEventArgs e)
         {   
-            if (t.TabPages.Count > 1) {t.SelectedTab.Dispose();  t.SelectTab(t.TabPages.Count - 1); this.i -= 1;((Control)W).Select();}
+            if (t.TabPages.Count > 1) {t.SelectedTab.Dispose();  t.SelectTab(t.TabPages.Count - 1); this.i -= 1;W.Select();}
             // The close button is hidden whenever a single tab is left, so the last tab can never
             // be closed.
             if (t.TabPages.Count == 1) {w.Hide();}
@@ -125,11 +125,11 @@ namespace ecraninternet
         private void tab_(object s, EventArgs e)
         {       
             AxWindowsMediaPlayer a = new AxWindowsMediaPlayer();
-            t.TabPages.Add("New Tab"); t.SelectTab(i - 1); t.SelectedTab.BackColor = Color.White; ((Control)a).Dock = DockStyle.Fill;
+            t.TabPages.Add("New Tab"); t.SelectTab(i - 1); t.SelectedTab.BackColor = Color.White; a.Dock = DockStyle.Fill;
             a.PlayStateChange += l; 
             // A new tab resets the shared controls: volume back to 50, seek bar to 0, both time
             // labels to "00:00".
-            T.Controls.Add(a); i++; ta.PerformClick(); p2.Show(); W.stretchToFit = true; W.uiMode = "none"; ((Control)W).Select(); vo.Value = 50; tr.Enabled = false; nu.Enabled = false; nu2.Enabled = false; tr.Value = 0; nu.Text = "00:00"; nu2.Text = "00:00"; this.p.Enabled = false;
+            T.Controls.Add(a); i++; ta.PerformClick(); p2.Show(); W.stretchToFit = true; W.uiMode = "none"; W.Select(); vo.Value = 50; tr.Enabled = false; nu.Enabled = false; nu2.Enabled = false; tr.Value = 0; nu.Text = "00:00"; nu2.Text = "00:00"; this.p.Enabled = false;
             if (FormBorderStyle == FormBorderStyle.Sizable) { this.p.Text = "PLAY"; } else {this.p.Text = "";  this.p.BackgroundImage = new Bitmap(Resources.f);} 
             w.Show(); 
         }
@@ -144,13 +144,13 @@ namespace ecraninternet
             try{if(W.URL == "" && t.SelectedTab.Text != "New Tab"){t.SelectedTab.Text = "New Tab";}}catch{}
             // These compare by reference to Resources getters; this works only if each getter
             // returns the same cached image every time.
-            if (up.BackgroundImage == Resources.v) { ((IWMPSettings)W.settings).mute = true; }
-            if (up.BackgroundImage == Resources.v_) { ((IWMPSettings)W.settings).mute = false; }
-            if (up.BackgroundImage == Resources.vm) { ((IWMPSettings)W.settings).mute = false; }
-            if (up.BackgroundImage == Resources.v_1) { ((IWMPSettings)W.settings).mute = false; }
+            if (up.BackgroundImage == Resources.v) { W.settings.mute = true; }
+            if (up.BackgroundImage == Resources.v_) { W.settings.mute = false; }
+            if (up.BackgroundImage == Resources.vm) { W.settings.mute = false; }
+            if (up.BackgroundImage == Resources.v_1) { W.settings.mute = false; }
             // duration and position are seconds truncated to int; with no current item the
             // exception leaves the bar unchanged.
-            try { tr.Maximum = (int)((IWMPControls)W.Ctlcontrols).currentItem.duration; tr.Value = (int)((IWMPControls)W.Ctlcontrols).currentPosition; } catch {}
+            try { tr.Maximum = (int)W.Ctlcontrols.currentItem.duration; tr.Value = (int)W.Ctlcontrols.currentPosition; } catch {}
             Graphics g = this.CreateGraphics(); if (g.DpiX < 120) { t.ItemSize = new Size(245, 22); } else if (g.DpiX >= 120 && g.DpiX < 144) { t.ItemSize = new Size(329, 28); } else if (g.DpiX == 144) { if (g.DpiX > 144) { t.ItemSize = new Size(494, 44); } else { t.ItemSize = new Size(368, 33); } }else { t.ItemSize = new Size(494, 44); } g.Dispose();
         }
              
@@ -218,7 +218,7 @@ namespace ecraninternet
         private void b10_(object s, MouseEventArgs e)
         {  
             // When borderless, this button restores the sizable frame and glass and drops TopMost.
-            if (FormBorderStyle != FormBorderStyle.None ) {c1.Show(b10, new Point(0, b10.Height)); ((Control)W).Select();}
+            if (FormBorderStyle != FormBorderStyle.None ) {c1.Show(b10, new Point(0, b10.Height)); W.Select();}
             else {FormBorderStyle = FormBorderStyle.Sizable; Aero.PerformClick(); TopMost = false;}
         }
 
@@ -239,32 +239,32 @@ namespace ecraninternet
         /// </summary>
         private void b_(object s, MouseEventArgs e)
         {
-            ((IWMPControls)W.Ctlcontrols).currentPosition = tr.Value -50;((Control)W).Select();
+            W.Ctlcontrols.currentPosition = tr.Value -50;W.Select();
         }
 
         private void fo_(object s, MouseEventArgs e)
         {
-            ((IWMPControls)W.Ctlcontrols).currentPosition = tr.Value + 50;((Control)W).Select();
+            W.Ctlcontrols.currentPosition = tr.Value + 50;W.Select();
         }
 
         private void p_(object s, MouseEventArgs e)
         {
-            if (W.playState == WMPPlayState.wmppsPlaying) { ((IWMPControls)W.Ctlcontrols).pause(); } else { ((IWMPControls)W.Ctlcontrols).play(); } ((Control)W).Select();
+            if (W.playState == WMPPlayState.wmppsPlaying) { W.Ctlcontrols.pause(); } else { W.Ctlcontrols.play(); } W.Select();
         }
 
         private void up_(object s, MouseEventArgs e)
         {
             // The icon band follows volume: above 66, 34 to 66, 1 to 33, and 0.
-            if (((IWMPSettings)W.settings).mute == false) { ((IWMPSettings)W.settings).mute = true; up.BackgroundImage = Resources.v; } else { ((IWMPSettings)W.settings).mute = false; if (vo.Value > 66) { up.BackgroundImage = Resources.v_1;}
+            if (W.settings.mute == false) { W.settings.mute = true; up.BackgroundImage = Resources.v; } else { W.settings.mute = false; if (vo.Value > 66) { up.BackgroundImage = Resources.v_1;}
             else if (vo.Value > 33 && vo.Value <= 66) { up.BackgroundImage = Resources.vm;}
             else if (vo.Value > 0 && vo.Value <= 33) { up.BackgroundImage = Resources.v_;}
             else if (vo.Value == 0) { up.BackgroundImage = Resources.v;}}
-            ((Control)W).Select();
+            W.Select();
         }
 
         private void vo_(object s, EventArgs e)
         {
-            if (W != null && vo != null ) {((IWMPSettings)W.settings).volume = vo.Value;}
+            if (W != null && vo != null ) {W.settings.volume = vo.Value;}
             if (vo.Value > 66) { up.BackgroundImage = Resources.v_1; }
             else if (vo.Value > 33 && vo.Value <= 66) { up.BackgroundImage = Resources.vm; }
             else if (vo.Value > 0 && vo.Value <= 33) { up.BackgroundImage = Resources.v_; }
@@ -273,7 +273,7 @@ namespace ecraninternet
 
         private void tr_(object s, MouseEventArgs e)
         {
-           ((IWMPControls)W.Ctlcontrols).currentPosition = tr.Value; nu.Text = ((IWMPControls)W.Ctlcontrols).currentPositionString; nu2.Text = ((IWMPMedia)W.currentMedia).durationString;
+           W.Ctlcontrols.currentPosition = tr.Value; nu.Text = W.Ctlcontrols.currentPositionString; nu2.Text = W.currentMedia.durationString;
            // The timer ti is paused while the seek bar is held and restarted on release.
            ti.Enabled = true; 
         }
@@ -286,7 +286,7 @@ namespace ecraninternet
         private void ti_(object s, EventArgs e)
         {
             // The timer runs on after a switch to a tab with no file; the try covers that, as in ta_.
-            try { tr.Value = (int)((IWMPControls)W.Ctlcontrols).currentPosition; nu.Text = ((IWMPControls)W.Ctlcontrols).currentPositionString; nu2.Text = ((IWMPMedia)W.currentMedia).durationString; } catch {}
+            try { tr.Value = (int)W.Ctlcontrols.currentPosition; nu.Text = W.Ctlcontrols.currentPositionString; nu2.Text = W.currentMedia.durationString; } catch {}
         }
 
         private void nu_(object s, MouseEventArgs e)

@@ -1,14 +1,10 @@
 using System;
 using System.Drawing;
-using System.IO.Compression;
-using System.Linq;
 using System.Runtime.InteropServices;
-using System.Security.Cryptography;
 using System.Windows.Forms; 
 using ecraninternet.Properties;
 using WMPLib;
 using System.Diagnostics;//process
-using System.Drawing.Text;
 using AxWMPLib;
 
 namespace ecraninternet
@@ -158,7 +154,7 @@ namespace ecraninternet
         {
             // This grey becomes the TransparencyKey, so any pixel of exactly 221,220,220 in the
             // panels shows through the glass.
-            Color R = Color.FromArgb(221, 220, 220); TransparencyKey = R; p1.BackColor = R; p2.BackColor = R; MARGINS v;v = new MARGINS();v.T = 90 * 64;IntPtr vi = this.Handle;DwmExtendFrameIntoClientArea(vi, ref v);
+            Color R = Color.FromArgb(221, 220, 220); TransparencyKey = R; p1.BackColor = R; p2.BackColor = R; MARGINS v = new MARGINS();v.T = 90 * 64;DwmExtendFrameIntoClientArea(this.Handle, ref v);
         }
 
         private void p2_(object s, MouseEventArgs e)
@@ -212,7 +208,7 @@ namespace ecraninternet
 
         private void Z(object s, EventArgs e)
         {
-            F Form1 = new F(); Form1.Show();
+            new F().Show();
         }
 
         private void b10_(object s, MouseEventArgs e)
@@ -231,7 +227,7 @@ namespace ecraninternet
 
         public static bool Cl()
         {
-            DialogResult result2 = MessageBox.Show("Close all tabs?", "", MessageBoxButtons.YesNo);if (result2 == DialogResult.Yes) { return true; } else { return false; }
+            if (MessageBox.Show("Close all tabs?", "", MessageBoxButtons.YesNo) == DialogResult.Yes) { return true; } else { return false; }
         }
         
         /// <summary>

@@ -375,7 +375,7 @@ namespace ecraninternet
             // 
             this.c0.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.Aero, this.tab, this.ta});
-            this.c0.Name = "c1";
+            this.c0.Name = "c0";
             this.c0.Size = new System.Drawing.Size(68, 70);
             // 
             // Aero

@@ -79,8 +79,8 @@ namespace ecraninternet
             // ta refreshes mute, seek range and tab width; Aero applies the glass frame before
             // maximising.
             T.Controls.Add(a); i++;ta.PerformClick(); p2.Show(); Aero.PerformClick(); WindowState = FormWindowState.Maximized;
-            // RotateFlip changes the shared resource bitmap in place, so each of these arrow
-            // images is rotated once per Load.
+            // Each button holds its own copy of the arrow image, which RotateFlip turns in place
+            // once per Load.
             W.stretchToFit = true; W.uiMode = "none"; b.BackgroundImage.RotateFlip(RotateFlipType.Rotate180FlipNone); b10.BackgroundImage.RotateFlip(RotateFlipType.Rotate90FlipNone); SIX.BackgroundImage.RotateFlip(RotateFlipType.Rotate270FlipNone);
             W.Select();
         }
